@@ -8,9 +8,10 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
 [System.CLSCompliant(false)]
-public class GrGen_EmbeddedExec : Parser
+public partial class GrGen_EmbeddedExec : Parser
 {
     private static class Follow
     {

@@ -12,6 +12,7 @@ using de.talvorix.quatatra.grgen.ast.expr;
 
 using System.Collections;
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser
 {
 	/// <summary>

@@ -6,6 +6,7 @@ using de.talvorix.quatatra.grgen.ast.decl.executable;
 using de.talvorix.quatatra.grgen.ast.expr;
 using de.talvorix.quatatra.grgen.parser;
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser
 {
     // $ANTLR start "seqExprMul"

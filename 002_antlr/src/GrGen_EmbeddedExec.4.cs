@@ -2,6 +2,7 @@ using System;
 using Antlr.Runtime;
 using de.talvorix.quatatra.grgen.parser;
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     
     #region Rules

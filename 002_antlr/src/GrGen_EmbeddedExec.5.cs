@@ -5,6 +5,7 @@ using de.talvorix.quatatra.grgen.ast.expr;
 using de.talvorix.quatatra.grgen.parser;
 
 /** Grammar for parsing inlined exec statements. */
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser {
     /// <summary>
     /// Parses one or more attribute initialisations separated by commas and echoes them into xg, so

@@ -5,6 +5,7 @@ using de.talvorix.quatatra.grgen.ast;
 
 using Antlr.Runtime;
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
 	/// <summary>
 	/// Parses "[?[r1, r2, ...] \filters \&lt;class T&gt;]". It records the source text in xg and

@@ -4,6 +4,7 @@ using Antlr.Runtime;
 using de.talvorix.quatatra.grgen.ast;
 using de.talvorix.quatatra.grgen.parser;
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser
 {
 	[GrammarRule("seqActionIdentUse")]

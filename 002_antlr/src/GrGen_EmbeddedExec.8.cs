@@ -7,6 +7,7 @@ using de.talvorix.quatatra.grgen.ast;
 using de.talvorix.quatatra.grgen.expression;
 using de.talvorix.quatatra.grgen.parser;
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser {
 
 	/// <summary>

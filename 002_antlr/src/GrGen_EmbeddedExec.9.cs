@@ -8,6 +8,7 @@ using Hashtable 	= System.Collections.Hashtable;
 using System.Collections.Generic;
 
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser
 {
     private partial class DFA89 : DFA

@@ -16,6 +16,7 @@ using de.talvorix.quatatra.grgen.ast.expr.invalid;
 using de.talvorix.quatatra.grgen.parser;
 using static de.talvorix.quatatra.grgen.ast.IdentNode;
 
+namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser {
     /// <summary>
     /// Parses a comma-separated list of expressions. The first one gets no separator, and each

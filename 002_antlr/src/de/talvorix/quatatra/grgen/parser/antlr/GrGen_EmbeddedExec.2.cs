@@ -3,7 +3,6 @@ using System.Linq;
 using Antlr.Runtime;
 using IList       = System.Collections.IList;
 using ArrayList   = System.Collections.ArrayList;
-using Stack       = Antlr.Runtime.Collections.StackList;
 
 using IDictionary = System.Collections.IDictionary;
 using Hashtable   = System.Collections.Hashtable;
@@ -116,7 +115,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	// entries.
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntIdentUse_in_seqEntity7255);
                     	i = seqEntIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	// Actions run only outside backtracking. A speculative pass must not
                     	// append text to xg or register usages that the real pass will add again.
@@ -136,7 +135,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	Match(input,DOUBLECOLON,Follow._DOUBLECOLON_in_seqEntity7265); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntIdentUse_in_seqEntity7269);
                     	i = seqEntIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -153,7 +152,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDecl_in_seqEntity7281);
                     	d = seqEntityDecl(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -226,14 +225,14 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntIdentDecl_in_seqEntityDecl7305);
                     	name = seqEntIdentDecl();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	// The colon is consumed here, so seqEntityDeclCont starts directly at the
                     	// type.
                     	Match(input,COLON,Follow._COLON_in_seqEntityDecl7307); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDeclCont_in_seqEntityDecl7311);
                     	d = seqEntityDeclCont(xg, name);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -248,12 +247,12 @@ public partial class GrGen_EmbeddedExec : Parser
                     	Match(input,MINUS,Follow._MINUS_in_seqEntityDecl7322); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntIdentDecl_in_seqEntityDecl7326);
                     	name = seqEntIdentDecl();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	Match(input,COLON,Follow._COLON_in_seqEntityDecl7328); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqTypeIdentUse_in_seqEntityDecl7332);
                     	tid = seqTypeIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	Match(input,RARROW,Follow._RARROW_in_seqEntityDecl7334); if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
@@ -376,7 +375,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqTypeIdentUse_in_seqEntityDeclCont7360);
                     	tid = seqTypeIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -394,7 +393,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDeclGenericTypeCont_in_seqEntityDeclCont7374);
                     	d = seqEntityDeclGenericTypeCont(xg, id);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -514,7 +513,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	Match(input,LT,Follow._LT_in_seqEntityDeclGenericTypeCont7403); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqTypeIdentUse_in_seqEntityDeclGenericTypeCont7407);
                     	tid = seqTypeIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	Match(input,COMMA,Follow._COMMA_in_seqEntityDeclGenericTypeCont7409); if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
@@ -526,7 +525,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDeclGenericTypeMapCont_in_seqEntityDeclGenericTypeCont7417);
                     	d2 = seqEntityDeclGenericTypeMapCont(xg, id, tid);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -547,7 +546,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	Match(input,LT,Follow._LT_in_seqEntityDeclGenericTypeCont7433); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDeclGenericTypeSetCont_in_seqEntityDeclGenericTypeCont7437);
                     	d2 = seqEntityDeclGenericTypeSetCont(xg, id);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -568,7 +567,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	Match(input,LT,Follow._LT_in_seqEntityDeclGenericTypeCont7453); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDeclGenericTypeArrayCont_in_seqEntityDeclGenericTypeCont7457);
                     	d2 = seqEntityDeclGenericTypeArrayCont(xg, id);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -589,7 +588,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	Match(input,LT,Follow._LT_in_seqEntityDeclGenericTypeCont7473); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDeclGenericTypeDequeCont_in_seqEntityDeclGenericTypeCont7477);
                     	d2 = seqEntityDeclGenericTypeDequeCont(xg, id);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -605,7 +604,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	Match(input,LT,Follow._LT_in_seqEntityDeclGenericTypeCont7489); if (state.failed) return res;
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqEntityDeclGenericTypeMatchCont_in_seqEntityDeclGenericTypeCont7493);
                     	d2 = seqEntityDeclGenericTypeMatchCont(xg, id);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -672,7 +671,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqTypeIdentUse_in_seqEntityDeclGenericTypeMapCont7517);
                     	valueType = seqTypeIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -687,7 +686,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._genericTypeEnd_in_seqEntityDeclGenericTypeMapCont7526);
                     	genericTypeEnd(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
 
                     }
@@ -697,7 +696,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqMatchTypeIdentUseInContainerType_in_seqEntityDeclGenericTypeMapCont7536);
                     	valueType = seqMatchTypeIdentUseInContainerType(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -709,7 +708,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._genericTypeEndPastMatchType_in_seqEntityDeclGenericTypeMapCont7546);
                     	genericTypeEndPastMatchType(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
 
                     }
@@ -771,7 +770,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqTypeIdentUse_in_seqEntityDeclGenericTypeSetCont7568);
                     	valueType = seqTypeIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -783,7 +782,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._genericTypeEnd_in_seqEntityDeclGenericTypeSetCont7577);
                     	genericTypeEnd(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
 
                     }
@@ -800,7 +799,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqMatchTypeIdentUseInContainerType_in_seqEntityDeclGenericTypeSetCont7589);
                     	valueType = seqMatchTypeIdentUseInContainerType(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -811,7 +810,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._genericTypeEndPastMatchType_in_seqEntityDeclGenericTypeSetCont7599);
                     	genericTypeEndPastMatchType(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
 
                     }
@@ -873,7 +872,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqTypeIdentUse_in_seqEntityDeclGenericTypeArrayCont7621);
                     	valueType = seqTypeIdentUse();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -885,7 +884,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._genericTypeEnd_in_seqEntityDeclGenericTypeArrayCont7630);
                     	genericTypeEnd(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
 
                     }
@@ -901,7 +900,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._seqMatchTypeIdentUseInContainerType_in_seqEntityDeclGenericTypeArrayCont7642);
                     	valueType = seqMatchTypeIdentUseInContainerType(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
                     	if ( (state.backtracking==0) ) 
                     	{
@@ -910,7 +909,7 @@ public partial class GrGen_EmbeddedExec : Parser
                         }
                     	PushFollow(GrGen_EmbeddedExec.Follow._genericTypeEndPastMatchType_in_seqEntityDeclGenericTypeArrayCont7652);
                     	genericTypeEndPastMatchType(xg);
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return res;
 
                     }
