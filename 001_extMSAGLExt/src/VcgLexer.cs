@@ -1,23 +1,10 @@
 using Antlr.Runtime;
+using static VcgParser;
 
+// Token types are those of VcgParser.
 [System.CLSCompliant(false)]
 public class VcgLexer : Lexer
 {
-	public const int EOF=-1;
-	public const int BLOCK_COMMENT=4;
-	public const int COLON=5;
-	public const int FLOAT=6;
-	public const int IDENT=7;
-	public const int LBRACE=8;
-	public const int LINE_COMMENT=9;
-	public const int NUMBER=10;
-	public const int RBRACE=11;
-	public const int STRING_LITERAL=12;
-	public const int WS=13;
-	public const int T__14=14;
-	public const int T__15=15;
-	public const int T__16=16;
-
 	public VcgLexer() { }
 
 	public VcgLexer(ICharStream input)
