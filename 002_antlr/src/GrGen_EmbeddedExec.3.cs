@@ -2,7 +2,6 @@ using Antlr.Runtime;
 
 using de.talvorix.quatatra.grgen.ast;
 using de.talvorix.quatatra.grgen.ast.type.container;
-using de.talvorix.quatatra.grgen.ast.decl.executable;
 using de.talvorix.quatatra.grgen.ast.expr;
 using de.talvorix.quatatra.grgen.parser;
 

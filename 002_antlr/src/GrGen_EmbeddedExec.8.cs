@@ -4,7 +4,6 @@ using Antlr.Runtime;
 
 using de.talvorix.quatatra.grgen.ast;
 
-using de.talvorix.quatatra.grgen.expression;
 using de.talvorix.quatatra.grgen.parser;
 
 namespace de.talvorix.quatatra.grgen.parser.antlr;

@@ -11,8 +11,6 @@ using de.talvorix.quatatra.grgen.ast.expr.array;
 using de.talvorix.quatatra.grgen.ast.expr.map;
 using de.talvorix.quatatra.grgen.ast.expr.set;
 using de.talvorix.quatatra.grgen.ast.expr.graph;
-using de.talvorix.quatatra.grgen.ast.expr.dbset;
-using de.talvorix.quatatra.grgen.ast.expr.invalid;
 using de.talvorix.quatatra.grgen.parser;
 using static de.talvorix.quatatra.grgen.ast.IdentNode;
 

@@ -10,18 +10,13 @@ using Exception = System.Exception;
 using de.talvorix.quatatra.grgen.parser;
 using de.talvorix.quatatra.grgen.ast;
 using de.talvorix.quatatra.grgen.ast.decl;
-using de.talvorix.quatatra.grgen.ast.decl.pattern;
 using de.talvorix.quatatra.grgen.ast.type;
-using de.talvorix.quatatra.grgen.ast.model.decl;
 using de.talvorix.quatatra.grgen.ast.expr;
 using de.talvorix.quatatra.grgen.ast.expr.invocation;
 using de.talvorix.quatatra.grgen.ast.expr.numeric;
 using de.talvorix.quatatra.grgen.ast.expr.map;
 using de.talvorix.quatatra.grgen.ast.expr.array;
 using de.talvorix.quatatra.grgen.ast.expr.graph;
-using de.talvorix.quatatra.grgen.ast.model;
-using de.talvorix.quatatra.grgen.ast.pattern;
-using de.talvorix.quatatra.grgen.ast.util;
 namespace de.talvorix.quatatra.grgen.parser.antlr
 {
 	using Stack = System.Collections.Generic.Stack<object>;

@@ -15,25 +15,14 @@ using Hashtable = System.Collections.Hashtable;
 using de.talvorix.quatatra.grgen.ast;
 using de.talvorix.quatatra.grgen.ast.decl;
 using de.talvorix.quatatra.grgen.ast.expr;
-using de.talvorix.quatatra.grgen.ast.executable;
-using de.talvorix.quatatra.grgen.ast.procenv;
 using de.talvorix.quatatra.grgen.ast.type;
 using de.talvorix.quatatra.grgen.ast.type.container;
-using de.talvorix.quatatra.grgen.ast.type.model;
-using de.talvorix.quatatra.grgen.ast.type.executable;
-using de.talvorix.quatatra.grgen.ast.util;
 using de.talvorix.quatatra.grgen.ast.expr.array;
 using de.talvorix.quatatra.grgen.ast.expr.graph;
 using de.talvorix.quatatra.grgen.ast.expr.invocation;
 using de.talvorix.quatatra.grgen.ast.expr.map;
 using de.talvorix.quatatra.grgen.ast.expr.@set;
 using de.talvorix.quatatra.grgen.ast.expr.deque;
-using de.talvorix.quatatra.grgen.ast.expr.@typeof;
-using de.talvorix.quatatra.grgen.ast.executable;
-using de.talvorix.quatatra.grgen.ast.model.type;
-using de.talvorix.quatatra.grgen.ast.pattern;
-using de.talvorix.quatatra.grgen.ast.stmt;
-using de.talvorix.quatatra.grgen.ast.stmt.assign;
 
 using System.Collections;
 namespace  de.talvorix.quatatra.grgen.parser.antlr 
