@@ -554,7 +554,7 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     	        case 1 :
     	            {
     	                PushFollow(Follow._seqConstantOfBasicOrEnumType_in_seqConstant4567);
-    	                seqConstantOfBasicOrEnumType(xg);
+    	                res = seqConstantOfBasicOrEnumType(xg);
     	                state._fsp--;
     	                if (state.failed) return res;
 
@@ -563,7 +563,7 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     	        case 2 :
     	            {
     	                PushFollow(Follow._seqConstantOfContainerType_in_seqConstant4573);
-    	                seqConstantOfContainerType(xg);
+    	                res = seqConstantOfContainerType(xg);
     	                state._fsp--;
     	                if (state.failed) return res;
 

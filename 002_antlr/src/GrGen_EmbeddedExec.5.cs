@@ -618,7 +618,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 
 
                 // One token of lookahead picks the form. "$" or "[" gives the bracketed call,
-                // "count" gives the counted call, and "::", an identifier, "%" or "@" gives a
+                // "count" gives the counted call, and "::", an identifier, "%" or "?" gives a
                 // plain call. A leading "%" here means a plain call; a "%" after "$" is handled
                 // inside the first form.
                 int alt15 = 3;
@@ -638,7 +638,7 @@ public partial class GrGen_EmbeddedExec : Parser {
                 case DOUBLECOLON:
                 case IDENT:
                 case MOD:
-                case AT:
+                case QUESTION:
                 	{
                     alt15 = 3;
                     }
