@@ -42,6 +42,7 @@ public partial class GrGen_EmbeddedExec : Parser
             		// second token cannot continue an entity and is an error.
             		switch ( input.LA( 2 ) ) 
             		{
+            		case EOF:
             		case 7:
             		case BAND:
             		case BOR:
@@ -307,6 +308,7 @@ public partial class GrGen_EmbeddedExec : Parser
                 // such as map that is not followed by "<" is read here as an ordinary type name.
                 switch ( input.LA( 2 ) ) 
                 {
+                case EOF:
                 case 7:
                 case 8:
                 case BAND:

@@ -13,7 +13,7 @@ public partial class GrGen_EmbeddedExec : Parser
     /// right", each with an optional "$" prefix. Right recursion makes a op b op c into a op (b op c).
     /// </summary>
     [GrammarRule("sequence")]
-    internal void sequence(ExecNode xg)
+    public void sequence(ExecNode xg)
     {
         IToken op = null;
 
