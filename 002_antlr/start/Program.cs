@@ -8,20 +8,12 @@ using de.talvorix.quatatra.grgen.parser.antlr;
 // Parses an embedded exec sequence (the file named on the command line, or standard input) and
 // prints its ExecNode: the normalized text, the declared variables, the write usages and the
 // called actions, then each error message. Exits with 1 when there were errors.
-static class ExecParse
+public static class ExecParse
 {
     static int Main(string[] args)
     {
-        string text = args.Length > 0 ? File.ReadAllText(args[0]) : Console.In.ReadToEnd();
         StringWriter errors = new StringWriter();
-        CommonTokenStream tokens = new CommonTokenStream(new GrGen_EmbeddedExecLexer(new ANTLRStringStream(text)) { TraceDestination = errors });
-        GrGen_EmbeddedExec parser = new GrGen_EmbeddedExec(tokens) { TraceDestination = errors };
-        parser.env = new ParserEnvironment();
-        ExecNode xg = new ExecNode();
-        parser.sequence(xg);
-        if (tokens.LA(1) != CharStreamConstants.EndOfFile)
-            errors.WriteLine("unexpected input at " + tokens.LT(1).Line + ":" + tokens.LT(1).CharPositionInLine + ": " + tokens.LT(1).Text);
-
+        ExecNode xg = Parse(args.Length > 0 ? File.ReadAllText(args[0]) : Console.In.ReadToEnd(), errors);
         Console.WriteLine("text: " + xg.Text);
         foreach (var decl in xg.VarDecls)
             Console.WriteLine("declares: " + decl.Ident + " : " + decl.typeUnresolved);
@@ -33,5 +25,21 @@ static class ExecParse
             Console.WriteLine("calls together: " + multiCall);
         Console.Write(errors);
         return errors.GetStringBuilder().Length > 0 ? 1 : 0;
+    }
+
+    /// <summary>
+    /// Runs lexer, parser and a new environment on a whole sequence text; the error messages
+    /// (syntax errors, reported errors, input left over) go to errors.
+    /// </summary>
+    public static ExecNode Parse(string text, TextWriter errors)
+    {
+        CommonTokenStream tokens = new CommonTokenStream(new GrGen_EmbeddedExecLexer(new ANTLRStringStream(text)) { TraceDestination = errors });
+        GrGen_EmbeddedExec parser = new GrGen_EmbeddedExec(tokens) { TraceDestination = errors };
+        parser.env = new ParserEnvironment();
+        ExecNode xg = new ExecNode();
+        parser.sequence(xg);
+        if (tokens.LA(1) != CharStreamConstants.EndOfFile)
+            errors.WriteLine("unexpected input at " + tokens.LT(1).Line + ":" + tokens.LT(1).CharPositionInLine + ": " + tokens.LT(1).Text);
+        return xg;
     }
 }
