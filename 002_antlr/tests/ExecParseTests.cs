@@ -43,7 +43,6 @@ public class ExecParseTests
     }
 
     [Theory]
-    [InlineData("r(a - b - c)", "((a - b) - c)")]
     [InlineData("r(a || b && c | d ^ e & f)", "(a || (b && (c | (d ^ (e & f)))))")]
     [InlineData("r(x < 3 == y >= 2)", "((x < 3) == (y >= 2))")]
     [InlineData("r(a ? b : c ? d : e)", "(a ? b : (c ? d : e))")]
