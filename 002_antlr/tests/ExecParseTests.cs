@@ -77,6 +77,28 @@ public class ExecParseTests
         Assert.Equal(declaration, Assert.Single(Parse(text).VarDecls).ToString());
     }
 
+    // Decisions taken by the DFAs: 38 (simple sequence), 53 (assignment or expression),
+    // 80 (basic expression), 86 and 87 (selectors), 89-91 (lambda declarations).
+    [Theory]
+    [InlineData("x:int = 1 ;> (a)=r ;> (r) ;> true", "x:int=1 ;> (a)=r ;> (r) ;> true")]
+    [InlineData("{x = y.a = 1} ;> {x = y.a + 1}", "{x=y.a=1} ;> {x=y.a + 1}")]
+    [InlineData("r(map < 3, y.a < 3)", "r(map < 3,y.a < 3)")]
+    public void SequenceLookaheadDecisions(string text, string normalized)
+    {
+        Assert.Equal(normalized, Parse(text).Text);
+    }
+
+    [Theory]
+    [InlineData("r(y.m(1))", "FunctionMethodInvocationDecisionNode")]
+    [InlineData("r(y.map<int>{e:int -> e + 1})", "FunctionMethodInvocationDecisionNode")]
+    [InlineData("r(y.visited[0])", "VisitedNode")]
+    [InlineData("r(map<int,string>{1->\"a\"})", "MapInitNode")]
+    [InlineData("r(E::v)", "EnumExprNode")]
+    public void ExpressionLookaheadDecisions(string text, string nodeType)
+    {
+        Assert.Equal(nodeType, Parse(text).CallActions[0].Params.Children.Single().GetType().Name);
+    }
+
     [Fact]
     public void ErrorIsReportedAndParsingGoesOn()
     {
