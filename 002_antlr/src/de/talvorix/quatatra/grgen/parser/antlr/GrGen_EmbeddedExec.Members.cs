@@ -131,9 +131,9 @@ public partial class GrGen_EmbeddedExec : Parser
     }
 
     /// <summary>
-    /// The symbol table names are resolved in; the host may hand in its own before parsing.
+    /// The symbol table names are resolved in; the host sets it before parsing.
     /// </summary>
-    public ParserEnvironment env = new ParserEnvironment();
+    public ParserEnvironment env;
 
     // Set up by InitDFAs.
     DFA38 dfa38;
