@@ -67,6 +67,17 @@ public class ExecParseTests
         Assert.Equal(calls, Calls(xg));
     }
 
+    [Fact]
+    public void FiltersAreCollected()
+    {
+        var filters = Parse(@"r\orderAscendingBy<x>\mc.keepFirst(3)").CallActions.Single().Filters.Children.Cast<FilterCallNode>().ToList();
+        Assert.Equal(new[] { "orderAscendingBy", "keepFirst" }, filters.Select(f => f.Name));
+        Assert.Equal("x", filters[0].EntityLists.Single().Single());
+        Assert.Equal("mc", filters[1].MatchClass);
+        Assert.Single(filters[1].Args.Children);
+        Assert.Single(Parse(@"[[r, s]\auto]").MultiCallActions.Single().Filters.Children);
+    }
+
     [Theory]
     [InlineData("m:map<string,int>", "m:map<string,int>")]
     [InlineData("s:set<Node>", "s:set<Node>")]
