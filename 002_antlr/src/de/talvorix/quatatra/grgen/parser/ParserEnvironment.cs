@@ -26,21 +26,17 @@ namespace de.talvorix.quatatra.grgen.parser
 
         private class Scope
         {
-            public readonly string Name;
-            public readonly Coords Coords;
             public readonly Scope Parent;
             public readonly Dictionary<KeyValuePair<int, string>, Symbol> Symbols =
                 new Dictionary<KeyValuePair<int, string>, Symbol>();
 
-            public Scope(string name, Coords coords, Scope parent)
+            public Scope(Scope parent)
             {
-                Name = name;
-                Coords = coords;
                 Parent = parent;
             }
         }
 
-        private Scope current = new Scope("root", new Coords(0, 0), null);
+        private Scope current = new Scope(null);
 
         // Symbols of names used but declared in no open scope, one per kind and text.
         private readonly Dictionary<KeyValuePair<int, string>, Symbol> undeclared =
@@ -65,10 +61,10 @@ namespace de.talvorix.quatatra.grgen.parser
             return methodName.EndsWith("By", System.StringComparison.Ordinal);
         }
 
-        /// <summary>Opens a nested scope, named for messages and positioned where it starts.</summary>
+        /// <summary>Opens a nested scope (the callers name it and give where it starts).</summary>
         public void PushScope(string name, Coords at)
         {
-            current = new Scope(name, at, current);
+            current = new Scope(current);
         }
 
         /// <summary>Closes the innermost scope; the names declared in it are forgotten.</summary>
@@ -81,7 +77,6 @@ namespace de.talvorix.quatatra.grgen.parser
         public Symbol Define(int kind, string name, Coords at)
         {
             Symbol sym = new Symbol(name);
-            sym.Definition = at;
             current.Symbols[new KeyValuePair<int, string>(kind, name)] = sym;
             return sym;
         }
@@ -93,7 +88,7 @@ namespace de.talvorix.quatatra.grgen.parser
         }
 
         /// <summary>
-        /// Records a use of name as the given kind at a position and returns it. An undeclared name
+        /// Returns the use of name as the given kind at a position. An undeclared name
         /// gets a symbol without definition, shared by all its uses.
         /// </summary>
         public Occurrence Occurs(int kind, string name, Coords at)
@@ -108,9 +103,7 @@ namespace de.talvorix.quatatra.grgen.parser
                     undeclared[key] = sym;
                 }
             }
-            Occurrence occ = new Occurrence(sym, at);
-            sym.Occurrences.Add(occ);
-            return occ;
+            return new Occurrence(sym, at);
         }
 
         private Symbol Lookup(int kind, string name)
