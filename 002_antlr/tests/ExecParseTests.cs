@@ -42,6 +42,16 @@ public class ExecParseTests
         Assert.Equal(2, Assert.IsType<IntConstNode>(product.Children[1]).Value);
     }
 
+    [Fact]
+    public void ConstantsAndCommentsAreLexed()
+    {
+        ExecNode xg = Parse("r(1y, 2s, 3, 4L, 1.5f, 2.5, \"a\\\"b\", null) /* c */ // d");
+        Assert.Equal(new[] { "ByteConstNode", "ShortConstNode", "IntConstNode", "LongConstNode", "FloatConstNode", "DoubleConstNode", "StringConstNode", "NullConstNode" },
+            xg.CallActions[0].Params.Children.Select(p => p.GetType().Name));
+        Assert.Equal(4L, ((LongConstNode)xg.CallActions[0].Params.Children[3]).Value);
+        Assert.Equal("r(1y,2s,3,4L,1.5f,2.5,\"a\\\"b\",null)", xg.Text);
+    }
+
     [Theory]
     [InlineData("r(a || b && c | d ^ e & f)", "(a || (b && (c | (d ^ (e & f)))))")]
     [InlineData("r(x < 3 == y >= 2)", "((x < 3) == (y >= 2))")]
