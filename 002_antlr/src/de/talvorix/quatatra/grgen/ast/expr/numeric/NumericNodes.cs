@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using de.talvorix.quatatra.grgen.parser;
 
@@ -21,62 +22,48 @@ public abstract class NumConstNode : ExprNode
 	}
 }
 
-/// <summary>A byte literal.</summary>
-public class ByteConstNode : NumConstNode
+/// <summary>A numeric literal holding its value of type T.</summary>
+public abstract class NumConstNode<T> : NumConstNode where T : IFormattable
 {
-	public sbyte Value { get; }
+	public T Value { get; }
 
-	public ByteConstNode(Coords coords, sbyte value) : base(coords) { Value = value; }
+	protected NumConstNode(Coords coords, T value) : base(coords) { Value = value; }
 
-	public override string ToString() => Value.ToString(CultureInfo.InvariantCulture);
+	public override string ToString() => Value.ToString(null, CultureInfo.InvariantCulture);
+}
+
+/// <summary>A byte literal.</summary>
+public class ByteConstNode : NumConstNode<sbyte>
+{
+	public ByteConstNode(Coords coords, sbyte value) : base(coords, value) { }
 }
 
 /// <summary>A short literal.</summary>
-public class ShortConstNode : NumConstNode
+public class ShortConstNode : NumConstNode<short>
 {
-	public short Value { get; }
-
-	public ShortConstNode(Coords coords, short value) : base(coords) { Value = value; }
-
-	public override string ToString() => Value.ToString(CultureInfo.InvariantCulture);
+	public ShortConstNode(Coords coords, short value) : base(coords, value) { }
 }
 
 /// <summary>An int literal.</summary>
-public class IntConstNode : NumConstNode
+public class IntConstNode : NumConstNode<int>
 {
-	public int Value { get; }
-
-	public IntConstNode(Coords coords, int value) : base(coords) { Value = value; }
-
-	public override string ToString() => Value.ToString(CultureInfo.InvariantCulture);
+	public IntConstNode(Coords coords, int value) : base(coords, value) { }
 }
 
 /// <summary>A long literal.</summary>
-public class LongConstNode : NumConstNode
+public class LongConstNode : NumConstNode<long>
 {
-	public long Value { get; }
-
-	public LongConstNode(Coords coords, long value) : base(coords) { Value = value; }
-
-	public override string ToString() => Value.ToString(CultureInfo.InvariantCulture);
+	public LongConstNode(Coords coords, long value) : base(coords, value) { }
 }
 
 /// <summary>A float literal.</summary>
-public class FloatConstNode : NumConstNode
+public class FloatConstNode : NumConstNode<float>
 {
-	public float Value { get; }
-
-	public FloatConstNode(Coords coords, float value) : base(coords) { Value = value; }
-
-	public override string ToString() => Value.ToString(CultureInfo.InvariantCulture);
+	public FloatConstNode(Coords coords, float value) : base(coords, value) { }
 }
 
 /// <summary>A double literal.</summary>
-public class DoubleConstNode : NumConstNode
+public class DoubleConstNode : NumConstNode<double>
 {
-	public double Value { get; }
-
-	public DoubleConstNode(Coords coords, double value) : base(coords) { Value = value; }
-
-	public override string ToString() => Value.ToString(CultureInfo.InvariantCulture);
+	public DoubleConstNode(Coords coords, double value) : base(coords, value) { }
 }
