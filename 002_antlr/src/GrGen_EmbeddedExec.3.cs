@@ -339,7 +339,9 @@ public partial class GrGen_EmbeddedExec : Parser
 		    	    	PopFollow();
 		    	    	if (state.failed) return res;
 		    	    	if ( (state.backtracking==0) ) {
-		    	    	 		res = seqExprBasic153;
+		    	    	 		OperatorNode compl = new ArithmeticOperatorNode(getCoords(TILDE159), Operator.BIT_NOT);
+		    	    	 		compl.AddChild(seqExprBasic153);
+		    	    	 		res = compl;
 		    	    	 	}
 
 		    	    }

@@ -57,6 +57,7 @@ public class ExecParseTests
     [InlineData("r(x < 3 == y >= 2)", "((x < 3) == (y >= 2))")]
     [InlineData("r(a ? b : c ? d : e)", "(a ? b : (c ? d : e))")]
     [InlineData("r(-x * !y)", "(-x * !y)")]
+    [InlineData("r(~x & y)", "(~x & y)")]
     public void OperatorPrecedence(string text, string tree)
     {
         Assert.Equal(tree, Parse(text).CallActions[0].Params.Children.Single().ToString());

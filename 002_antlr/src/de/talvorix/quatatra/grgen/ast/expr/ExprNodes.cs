@@ -63,7 +63,7 @@ public enum Operator
 	EQ, NE, SE, LT, LE, GT, GE, IN,
 	SHL, SHR, BIT_SHR,
 	ADD, SUB, MUL, DIV, MOD,
-	LOG_NOT, NEG,
+	LOG_NOT, NEG, BIT_NOT,
 	INDEX
 }
 
@@ -88,6 +88,7 @@ public class OperatorNode : ExprNode
 		case Operator.INDEX: return Child(0) + "[" + Child(1) + "]";
 		case Operator.LOG_NOT: return "!" + Child(0);
 		case Operator.NEG: return "-" + Child(0);
+		case Operator.BIT_NOT: return "~" + Child(0);
 		default: return "(" + Child(0) + " " + Text(Operator) + " " + Child(1) + ")";
 		}
 	}
