@@ -5,6 +5,6 @@ cd "$(dirname "$0")"
 dotnet build all.slnx
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
-    001_extMSAGLExt/tests/bin/Debug/net48/VcgParserTests.dll \
-    002_antlr/tests/bin/Debug/net48/ExecParseTests.dll \
-    003_GGrShell/tests/bin/Debug/net48/GGrShellTests.dll
+    extMSAGLExt/tests/bin/Debug/net48/VcgParserTests.dll \
+    antlr/tests/bin/Debug/net48/ExecParseTests.dll \
+    GGrShell/tests/bin/Debug/net48/GGrShellTests.dll
