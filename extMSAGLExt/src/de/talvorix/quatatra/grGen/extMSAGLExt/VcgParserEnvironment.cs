@@ -15,7 +15,7 @@ namespace de.talvorix.quatatra.grGen.extMSAGLExt
         {
             if(NodeOrSubgraphByName.ContainsKey(title))
             {
-                Console.Error.WriteLine($"VCG error: duplicate {context} title {"\u0022"}{title}{"\u0022"} -- skipped");
+                Console.Error.WriteLine($"VCG error: duplicate {context} title \"{title}\" -- skipped");
                 return false;
             }
             NodeOrSubgraphByName[title] = nodeOrSubgraph;
