@@ -151,33 +151,33 @@ public partial class GrGen_EmbeddedExec : Parser {
 				int alt155 = 2;
 				switch ( input.LA(1) )
 				{
-				case 9:
-				case 24:
-				case 30:
-				case 32:
+				case AT:
+				case CLONE:
+				case COPY:
+				case DEF:
 				case DOUBLECOLON:
-				case 58:
+				case FALSE:
 				case IDENT:
 				case LBRACK:
 				case LPAREN:
 				case MATCH:
 				case MINUS:
-				case 98:
-				case 100:
-				case 102:
-				case 104:
+				case NAMEOF:
+				case NEW:
+				case NOT:
+				case NULL:
 				case NUM_BYTE:
-				case 107:
+				case NUM_DOUBLE:
 				case NUM_FLOAT:
 				case NUM_INTEGER:
-				case 114:
+				case NUM_LONG:
 				case NUM_SHORT:
-				case 120:
-				case 134:
-				case 141:
-				case 147:
+				case PLUS:
+				case SCAN:
+				case STRING_LITERAL:
+				case TILDE:
 				case TRUE:
-				case 151:
+				case TRYSCAN:
 				case TYPEOF:
 					alt155 = 1;
 					break;
@@ -674,33 +674,33 @@ public partial class GrGen_EmbeddedExec : Parser {
 					int alt167 = 2;
 					switch ( input.LA(1) )
 					{
-					case 9:
-					case 24:
-					case 30:
-					case 32:
+					case AT:
+					case CLONE:
+					case COPY:
+					case DEF:
 					case DOUBLECOLON:
-					case 58:
+					case FALSE:
 					case IDENT:
 					case LBRACK:
 					case LPAREN:
 					case MATCH:
 					case MINUS:
-					case 98:
-					case 100:
-					case 102:
-					case 104:
+					case NAMEOF:
+					case NEW:
+					case NOT:
+					case NULL:
 					case NUM_BYTE:
-					case 107:
+					case NUM_DOUBLE:
 					case NUM_FLOAT:
 					case NUM_INTEGER:
-					case 114:
+					case NUM_LONG:
 					case NUM_SHORT:
-					case 120:
-					case 134:
-					case 141:
-					case 147:
+					case PLUS:
+					case SCAN:
+					case STRING_LITERAL:
+					case TILDE:
 					case TRUE:
-					case 151:
+					case TRYSCAN:
 					case TYPEOF:
 						alt167 = 1;
 						break;
@@ -1130,33 +1130,33 @@ public partial class GrGen_EmbeddedExec : Parser {
 					int alt178 = 2;
 					switch ( input.LA(1) )
 					{
-					case 9:
-					case 24:
-					case 30:
-					case 32:
+					case AT:
+					case CLONE:
+					case COPY:
+					case DEF:
 					case DOUBLECOLON:
-					case 58:
+					case FALSE:
 					case IDENT:
 					case LBRACK:
 					case LPAREN:
 					case MATCH:
 					case MINUS:
-					case 98:
-					case 100:
-					case 102:
-					case 104:
+					case NAMEOF:
+					case NEW:
+					case NOT:
+					case NULL:
 					case NUM_BYTE:
-					case 107:
+					case NUM_DOUBLE:
 					case NUM_FLOAT:
 					case NUM_INTEGER:
-					case 114:
+					case NUM_LONG:
 					case NUM_SHORT:
-					case 120:
-					case 134:
-					case 141:
-					case 147:
+					case PLUS:
+					case SCAN:
+					case STRING_LITERAL:
+					case TILDE:
 					case TRUE:
-					case 151:
+					case TRYSCAN:
 					case TYPEOF:
 						alt178 = 1;
 						break;
@@ -1396,7 +1396,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 					}
 				}
 			}
-			else if ( !(LA182_0 == 9 || LA182_0 == 24 || LA182_0 == 30 || LA182_0 == 32 || LA182_0 == 39 || LA182_0 == 58 || LA182_0 == LBRACK || LA182_0 == LPAREN || LA182_0 == MATCH || LA182_0 == 98 || LA182_0 == 100 || LA182_0 == 102 || LA182_0 == 104 || (LA182_0 >= NUM_BYTE && LA182_0 <= NUM_FLOAT) || (LA182_0 >= NUM_INTEGER && LA182_0 <= NUM_SHORT) || LA182_0 == 120 || LA182_0 == 134 || LA182_0 == 141 || LA182_0 == 147 || (LA182_0 >= TRUE && LA182_0 <= TYPEOF)) )
+			else if ( !(LA182_0 == AT || LA182_0 == CLONE || LA182_0 == COPY || LA182_0 == DEF || LA182_0 == DOUBLECOLON || LA182_0 == FALSE || LA182_0 == LBRACK || LA182_0 == LPAREN || LA182_0 == MATCH || LA182_0 == NAMEOF || LA182_0 == NEW || LA182_0 == NOT || LA182_0 == NULL || (LA182_0 >= NUM_BYTE && LA182_0 <= NUM_FLOAT) || (LA182_0 >= NUM_INTEGER && LA182_0 <= NUM_SHORT) || LA182_0 == PLUS || LA182_0 == SCAN || LA182_0 == STRING_LITERAL || LA182_0 == TILDE || (LA182_0 >= TRUE && LA182_0 <= TYPEOF)) )
 			{
 				if (state.backtracking > 0) { state.failed = true; return; }
 				NoViableAltException nvae = new NoViableAltException("", 182, 0, input, 1);

@@ -213,7 +213,7 @@ public partial class GrGen_EmbeddedExec : Parser {
     		        {
     		            alt6 = 1;
     		        }
-    		        else if ((LA6_2==7) && (EvaluatePredicate(synpred6_EmbeddedExec_fragment)))
+    		        else if ((LA6_2==ASSIGN) && (EvaluatePredicate(synpred6_EmbeddedExec_fragment)))
     		        {
     		            alt6 = 1;
     		        }
@@ -330,9 +330,9 @@ public partial class GrGen_EmbeddedExec : Parser {
     		        	{
     		        	    int LA7_0 = input.LA(1);
 
-    		        	    // Two assignment operators are accepted. Token 7 is rebuilt as "=" and
+    		        	    // Two assignment operators are accepted. ASSIGN is rebuilt as "=" and
     		        	    // GE as ">=". Any other token after a target is an error.
-    		        	    if ((LA7_0==7))
+    		        	    if ((LA7_0==ASSIGN))
     		        	    {
     		        	        alt7 = 1;
     		        	    }
@@ -356,7 +356,7 @@ public partial class GrGen_EmbeddedExec : Parser {
     		        	{
     		        	    case 1 :
     		        	        {
-    		        	        	Match(input,7,Follow._ASSIGN_in_seqComputation1848); if (state.failed) return ;
+    		        	        	Match(input,ASSIGN,Follow._ASSIGN_in_seqComputation1848); if (state.failed) return ;
     		        	        	if ( (state.backtracking==0) ) {
     		        	        	   xg.Append("=");
     		        	        	}
@@ -469,7 +469,7 @@ public partial class GrGen_EmbeddedExec : Parser {
     		        	{
     		        	    int LA8_0 = input.LA(1);
 
-    		        	    if ((LA8_0==7))
+    		        	    if ((LA8_0==ASSIGN))
     		        	    {
     		        	        alt8 = 1;
     		        	    }
@@ -493,7 +493,7 @@ public partial class GrGen_EmbeddedExec : Parser {
     		        	{
     		        	    case 1 :
     		        	        {
-    		        	        	Match(input,7,Follow._ASSIGN_in_seqExpressionOrAssign1918); if (state.failed) return ;
+    		        	        	Match(input,ASSIGN,Follow._ASSIGN_in_seqExpressionOrAssign1918); if (state.failed) return ;
     		        	        	if ( (state.backtracking==0) ) {
     		        	        	   xg.Append("=");
     		        	        	}
@@ -569,7 +569,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 
     		        // These followers mean IDENT is a use of an existing variable. They must match
     		        // the tokens that seqAssignTargetSelector accepts first.
-    		        if ((LA11_2==7||LA11_2==DOT||LA11_2==LBRACK||LA11_2==GE))
+    		        if ((LA11_2==ASSIGN||LA11_2==DOT||LA11_2==LBRACK||LA11_2==GE))
     		        {
     		            alt11 = 2;
     		        }
@@ -706,7 +706,7 @@ public partial class GrGen_EmbeddedExec : Parser {
     		        break;
     		    // An assignment operator right after the variable means there is no selector. Alt
     		    // 4 then consumes nothing and leaves the operator for the caller.
-    		    case 7:
+    		    case ASSIGN:
     		    case GE:
     		    	{
     		        alt16 = 4;

@@ -503,7 +503,7 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     	        {
     	            alt7 = 1;
     	        }
-    	        else if ((LA7_0 == 100))
+    	        else if ((LA7_0 == NEW))
     	        {
     	            alt7 = 2;
     	        }
@@ -514,7 +514,7 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     	             
     	            // These are the tokens that may follow a bare type name used as a constant.
     	            // Any other token after the identifier is a syntax error at this point.
-    	            if ((LA7_3 == EOF || LA7_3 == 8 || LA7_3 == 13 || (LA7_3 >= 15 && LA7_3 <= 16) || LA7_3 == 18 || LA7_3 == 21 || LA7_3 == COMMA || LA7_3 == 35 || LA7_3 == 37 || (LA7_3 >= GT && LA7_3 <= 64) || LA7_3 == 77 || LA7_3 == LBRACK || LA7_3 == 85 || LA7_3 == 120 || LA7_3 == 128 || LA7_3 == 132 || LA7_3 == 135 || (LA7_3 >= SR && LA7_3 <= 140) || (LA7_3 >= 145 && LA7_3 <= 146))) 
+    	            if ((LA7_3 == EOF || LA7_3 == ASSIGN_TO || LA7_3 == BAND || (LA7_3 >= BAND_TO && LA7_3 <= BOR) || LA7_3 == BOR_TO || LA7_3 == BXOR || LA7_3 == COMMA || LA7_3 == DIV || LA7_3 == DOLLAR || (LA7_3 >= GT && LA7_3 <= GTCOLON) || LA7_3 == LAND || LA7_3 == LBRACK || LA7_3 == LOR || LA7_3 == PLUS || LA7_3 == RBRACE || LA7_3 == RPAREN || LA7_3 == SEMI || (LA7_3 >= SR && LA7_3 <= STAR) || (LA7_3 >= THENLEFT && LA7_3 <= THENRIGHT))) 
     	            {
     	                alt7 = 3;
     	            }

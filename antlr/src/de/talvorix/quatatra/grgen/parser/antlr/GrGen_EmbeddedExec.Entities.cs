@@ -43,23 +43,23 @@ public partial class GrGen_EmbeddedExec : Parser
             		switch ( input.LA( 2 ) ) 
             		{
             		case EOF:
-            		case 7:
+            		case ASSIGN:
             		case BAND:
             		case BOR:
-            		case 21:
+            		case BXOR:
             		case COMMA:
-            		case 35:
-            		case 37:
+            		case DIV:
+            		case DOLLAR:
             		case GE:
             		case GT:
             		case GTCOLON:
-            		case 71:
-            		case 77:
-            		case 85:
+            		case IN:
+            		case LAND:
+            		case LOR:
             		case RARROW:
             		case RBRACE:
-            		case 132:
-            		case 135:
+            		case RPAREN:
+            		case SEMI:
             		case SR:
             		case THENLEFT:
             		case THENRIGHT:
@@ -309,29 +309,29 @@ public partial class GrGen_EmbeddedExec : Parser
                 switch ( input.LA( 2 ) ) 
                 {
                 case EOF:
-                case 7:
-                case 8:
+                case ASSIGN:
+                case ASSIGN_TO:
                 case BAND:
                 case BAND_TO:
                 case BOR:
-                case 18:
-                case 21:
+                case BOR_TO:
+                case BXOR:
                 case COMMA:
-                case 35:
-                case 37:
+                case DIV:
+                case DOLLAR:
                 case DOUBLECOLON:
                 case GE:
                 case GT:
                 case GTCOLON:
-                case 71:
-                case 77:
-                case 82:
-                case 85:
-                case 120:
+                case IN:
+                case LAND:
+                case LBRACK:
+                case LOR:
+                case PLUS:
                 case RARROW:
                 case RBRACE:
-                case 132:
-                case 135:
+                case RPAREN:
+                case SEMI:
                 case SR:
                 case STAR:
                 case THENLEFT:

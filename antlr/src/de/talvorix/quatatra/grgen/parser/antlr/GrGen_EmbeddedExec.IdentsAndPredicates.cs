@@ -31,28 +31,28 @@ public partial class GrGen_EmbeddedExec : Parser
 				{
 					switch (secondType)
 					{
-					case 7:
-					case 8:
+					case ASSIGN:
+					case ASSIGN_TO:
 					case BAND:
 					case BAND_TO:
 					case BOR:
-					case 18:
-					case 21:
-					case 26:
-					case 35:
-					case 37:
+					case BOR_TO:
+					case BXOR:
+					case COMMA:
+					case DIV:
+					case DOLLAR:
 					case GE:
 					case GT:
 					case GTCOLON:
-					case 71:
-					case 77:
-					case 82:
-					case 85:
-					case 120:
+					case IN:
+					case LAND:
+					case LBRACK:
+					case LOR:
+					case PLUS:
 					case RARROW:
 					case RBRACE:
-					case 132:
-					case 135:
+					case RPAREN:
+					case SEMI:
 					case SR:
 					case STAR:
 					case THENLEFT:
@@ -92,7 +92,7 @@ public partial class GrGen_EmbeddedExec : Parser
 				if (state.failed) return res;
 				if (state.backtracking == 0 && i != null)
 				{
-					res = new IdentNode(env.Occurs(2, i.Text, getCoords(i)));
+					res = new IdentNode(env.Occurs(ParserEnvironment.ACTIONS, i.Text, getCoords(i)));
 				}
 				break;
 			case 2:
@@ -106,7 +106,7 @@ public partial class GrGen_EmbeddedExec : Parser
 				{
 					// The package qualifier and the action name go to Occurs with different first
 					// arguments; the node keeps both.
-					res = new PackageIdentNode(env.Occurs(12, p.Text, getCoords(p)), env.Occurs(2, i.Text, getCoords(i)));
+					res = new PackageIdentNode(env.Occurs(ParserEnvironment.PACKAGES, p.Text, getCoords(p)), env.Occurs(ParserEnvironment.ACTIONS, i.Text, getCoords(i)));
 				}
 				break;
 			}
@@ -142,31 +142,30 @@ public partial class GrGen_EmbeddedExec : Parser
 				{
 					switch (secondType)
 					{
-					// -1 is the ANTLR end-of-input type, so the name may be the last token of the
-					// sequence.
-					case -1:
-					case 8:
+					// The name may be the last token of the sequence.
+					case EOF:
+					case ASSIGN_TO:
 					case BACKSLASH:
 					case BAND:
 					case BAND_TO:
 					case BOR:
-					case 18:
-					case 21:
-					case 26:
-					case 35:
-					case 37:
-					case 42:
+					case BOR_TO:
+					case BXOR:
+					case COMMA:
+					case DIV:
+					case DOLLAR:
+					case DOUBLESEMI:
 					case GT:
 					case GTCOLON:
-					case 77:
-					case 82:
+					case LAND:
+					case LBRACK:
 					case LOR:
 					case LPAREN:
 					case PLUS:
 					case RBRACE:
 					case RBRACK:
-					case 132:
-					case 135:
+					case RPAREN:
+					case SEMI:
 					case SR:
 					case STAR:
 					case THENLEFT:
@@ -200,10 +199,10 @@ public partial class GrGen_EmbeddedExec : Parser
 				if (state.failed) return res;
 				if (state.backtracking == 0 && i != null)
 				{
-					// An unqualified name is resolved under both kinds, 2 and 1, and the choice
+					// An unqualified name is resolved under both kinds, ACTIONS and ENTITIES, and the choice
 					// between them is left to the AmbiguousIdentNode. A qualified name is never
 					// ambiguous.
-					res = new AmbiguousIdentNode(env.Occurs(2, i.Text, getCoords(i)), env.Occurs(1, i.Text, getCoords(i)));
+					res = new AmbiguousIdentNode(env.Occurs(ParserEnvironment.ACTIONS, i.Text, getCoords(i)), env.Occurs(ParserEnvironment.ENTITIES, i.Text, getCoords(i)));
 				}
 				break;
 			case 2:
@@ -215,7 +214,7 @@ public partial class GrGen_EmbeddedExec : Parser
 				if (state.failed) return res;
 				if (state.backtracking == 0 && i != null)
 				{
-					res = new PackageIdentNode(env.Occurs(12, p.Text, getCoords(p)), env.Occurs(2, i.Text, getCoords(i)));
+					res = new PackageIdentNode(env.Occurs(ParserEnvironment.PACKAGES, p.Text, getCoords(p)), env.Occurs(ParserEnvironment.ACTIONS, i.Text, getCoords(i)));
 				}
 				break;
 			}
@@ -239,7 +238,7 @@ public partial class GrGen_EmbeddedExec : Parser
 			if (state.failed) return res;
 			if (state.backtracking == 0 && i != null)
 			{
-				res = new IdentNode(env.Occurs(11, i.Text, getCoords(i)));
+				res = new IdentNode(env.Occurs(ParserEnvironment.INDICES, i.Text, getCoords(i)));
 			}
 		}
 		catch (RecognitionException re)
@@ -285,7 +284,7 @@ public partial class GrGen_EmbeddedExec : Parser
 				if (state.failed) return res;
 				if (state.backtracking == 0 && i != null)
 				{
-					res = new IdentNode(env.Occurs(1, i.Text, getCoords(i)));
+					res = new IdentNode(env.Occurs(ParserEnvironment.ENTITIES, i.Text, getCoords(i)));
 				}
 				break;
 			case 2:
@@ -298,7 +297,7 @@ public partial class GrGen_EmbeddedExec : Parser
 					// A REPLACE keyword used as a member name is retyped to IDENT, so later
 					// consumers of this token treat it as an ordinary identifier.
 					r.Type = IDENT;
-					res = new IdentNode(env.Occurs(1, r.Text, getCoords(r)));
+					res = new IdentNode(env.Occurs(ParserEnvironment.ENTITIES, r.Text, getCoords(r)));
 				}
 				break;
 			}
@@ -333,12 +332,12 @@ public partial class GrGen_EmbeddedExec : Parser
 				int firstType = input.LA(1);
 				switch (firstType)
 				{
-				case 140:
+				case STAR:
 					alt = 1;
 					break;
-				case 120:
+				case PLUS:
 					{
-						// Type 120 directly followed by RBRACK takes the plus alternative.
+						// PLUS directly followed by RBRACK takes the plus alternative.
 						// Followed by a token that can start an expression, it is instead the
 						// start of the lower-bound expression.
 						int secondType = input.LA(2);
@@ -350,30 +349,30 @@ public partial class GrGen_EmbeddedExec : Parser
 						{
 							switch (secondType)
 							{
-							case 9:
-							case 24:
-							case 30:
-							case 32:
-							case 39:
-							case 58:
-							case 68:
-							case 82:
-							case 86:
-							case 90:
-							case 98:
-							case 100:
-							case 104:
-							case 106:
-							case 107:
-							case 108:
-							case 113:
-							case 114:
-							case 115:
-							case 134:
-							case 141:
-							case 150:
-							case 151:
-							case 152:
+							case AT:
+							case CLONE:
+							case COPY:
+							case DEF:
+							case DOUBLECOLON:
+							case FALSE:
+							case IDENT:
+							case LBRACK:
+							case LPAREN:
+							case MATCH:
+							case NAMEOF:
+							case NEW:
+							case NULL:
+							case NUM_BYTE:
+							case NUM_DOUBLE:
+							case NUM_FLOAT:
+							case NUM_INTEGER:
+							case NUM_LONG:
+							case NUM_SHORT:
+							case SCAN:
+							case STRING_LITERAL:
+							case TRUE:
+							case TRYSCAN:
+							case TYPEOF:
 								alt = 3;
 								break;
 							default:
@@ -387,33 +386,33 @@ public partial class GrGen_EmbeddedExec : Parser
 						}
 					}
 					break;
-				case 9:
-				case 24:
-				case 30:
-				case 32:
-				case 39:
-				case 58:
-				case 68:
-				case 82:
-				case 86:
-				case 90:
-				case 91:
-				case 98:
-				case 100:
-				case 102:
-				case 104:
-				case 106:
-				case 107:
-				case 108:
-				case 113:
-				case 114:
-				case 115:
-				case 134:
-				case 141:
-				case 147:
-				case 150:
-				case 151:
-				case 152:
+				case AT:
+				case CLONE:
+				case COPY:
+				case DEF:
+				case DOUBLECOLON:
+				case FALSE:
+				case IDENT:
+				case LBRACK:
+				case LPAREN:
+				case MATCH:
+				case MINUS:
+				case NAMEOF:
+				case NEW:
+				case NOT:
+				case NULL:
+				case NUM_BYTE:
+				case NUM_DOUBLE:
+				case NUM_FLOAT:
+				case NUM_INTEGER:
+				case NUM_LONG:
+				case NUM_SHORT:
+				case SCAN:
+				case STRING_LITERAL:
+				case TILDE:
+				case TRUE:
+				case TRYSCAN:
+				case TYPEOF:
 					alt = 3;
 					break;
 				default:
@@ -470,34 +469,34 @@ public partial class GrGen_EmbeddedExec : Parser
 						{
 							switch (upperType)
 							{
-							case 9:
-							case 24:
-							case 30:
-							case 32:
-							case 39:
-							case 58:
-							case 68:
-							case 82:
-							case 86:
-							case 90:
-							case 91:
-							case 98:
-							case 100:
-							case 102:
-							case 104:
-							case 106:
-							case 107:
-							case 108:
-							case 113:
-							case 114:
-							case 115:
-							case 120:
-							case 134:
-							case 141:
-							case 147:
-							case 150:
-							case 151:
-							case 152:
+							case AT:
+							case CLONE:
+							case COPY:
+							case DEF:
+							case DOUBLECOLON:
+							case FALSE:
+							case IDENT:
+							case LBRACK:
+							case LPAREN:
+							case MATCH:
+							case MINUS:
+							case NAMEOF:
+							case NEW:
+							case NOT:
+							case NULL:
+							case NUM_BYTE:
+							case NUM_DOUBLE:
+							case NUM_FLOAT:
+							case NUM_INTEGER:
+							case NUM_LONG:
+							case NUM_SHORT:
+							case PLUS:
+							case SCAN:
+							case STRING_LITERAL:
+							case TILDE:
+							case TRUE:
+							case TRYSCAN:
+							case TYPEOF:
 								altUpper = 2;
 								break;
 							default:
@@ -552,9 +551,9 @@ public partial class GrGen_EmbeddedExec : Parser
 		seqEntity(null);
 		PopFollow();
 		if (state.failed) return;
-		// This is an inlined set match: either token type 7 or GE is consumed directly, and the
+		// This is an inlined set match: either ASSIGN or GE is consumed directly, and the
 		// recovery and failure flags are cleared as Match would clear them.
-		if (input.LA(1) == 7 || input.LA(1) == GE)
+		if (input.LA(1) == ASSIGN || input.LA(1) == GE)
 		{
 			input.Consume();
 			state.errorRecovery = false;
@@ -619,7 +618,7 @@ public partial class GrGen_EmbeddedExec : Parser
 		seqAssignTarget(null);
 		PopFollow();
 		if (state.failed) return;
-		if (input.LA(1) == 7 || input.LA(1) == GE)
+		if (input.LA(1) == ASSIGN || input.LA(1) == GE)
 		{
 			input.Consume();
 			state.errorRecovery = false;
@@ -640,7 +639,7 @@ public partial class GrGen_EmbeddedExec : Parser
 		seqAssignTarget(null);
 		PopFollow();
 		if (state.failed) return;
-		if (input.LA(1) == 7 || input.LA(1) == GE)
+		if (input.LA(1) == ASSIGN || input.LA(1) == GE)
 		{
 			input.Consume();
 			state.errorRecovery = false;

@@ -87,7 +87,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	{
                     	    int LA47_0 = input.LA(1);
 
-                    	    if ( (LA47_0 == AT || LA47_0 == 24 || LA47_0 == 30 || LA47_0 == 32 || LA47_0 == 39 || LA47_0 == 58 || LA47_0 == IDENT || LA47_0 == LBRACK || LA47_0 == LPAREN || (LA47_0 >= MATCH && LA47_0 <= MINUS) || LA47_0 == 98 || LA47_0 == NEW || LA47_0 == 102 || LA47_0 == 104 || (LA47_0 >= NUM_BYTE && LA47_0 <= NUM_FLOAT) || (LA47_0 >= NUM_INTEGER && LA47_0 <= NUM_SHORT) || LA47_0 == PLUS || LA47_0 == 134 || LA47_0 == 141 || LA47_0 == 147 || (LA47_0 >= TRUE && LA47_0 <= TYPEOF)) )
+                    	    if ( (LA47_0 == AT || LA47_0 == CLONE || LA47_0 == COPY || LA47_0 == DEF || LA47_0 == DOUBLECOLON || LA47_0 == FALSE || LA47_0 == IDENT || LA47_0 == LBRACK || LA47_0 == LPAREN || (LA47_0 >= MATCH && LA47_0 <= MINUS) || LA47_0 == NAMEOF || LA47_0 == NEW || LA47_0 == NOT || LA47_0 == NULL || (LA47_0 >= NUM_BYTE && LA47_0 <= NUM_FLOAT) || (LA47_0 >= NUM_INTEGER && LA47_0 <= NUM_SHORT) || LA47_0 == PLUS || LA47_0 == SCAN || LA47_0 == STRING_LITERAL || LA47_0 == TILDE || (LA47_0 >= TRUE && LA47_0 <= TYPEOF)) )
                     	    {
                     	        alt47 = 1;
                     	    }
@@ -255,7 +255,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	{
                     	    int LA48_0 = input.LA(1);
 
-                    	    if ( (LA48_0 == AT || LA48_0 == 24 || LA48_0 == 30 || LA48_0 == 32 || LA48_0 == 39 || LA48_0 == 58 || LA48_0 == IDENT || LA48_0 == LBRACK || LA48_0 == LPAREN || (LA48_0 >= MATCH && LA48_0 <= MINUS) || LA48_0 == 98 || LA48_0 == NEW || LA48_0 == 102 || LA48_0 == 104 || (LA48_0 >= NUM_BYTE && LA48_0 <= NUM_FLOAT) || (LA48_0 >= NUM_INTEGER && LA48_0 <= NUM_SHORT) || LA48_0 == PLUS || LA48_0 == 134 || LA48_0 == 141 || LA48_0 == 147 || (LA48_0 >= TRUE && LA48_0 <= TYPEOF)) )
+                    	    if ( (LA48_0 == AT || LA48_0 == CLONE || LA48_0 == COPY || LA48_0 == DEF || LA48_0 == DOUBLECOLON || LA48_0 == FALSE || LA48_0 == IDENT || LA48_0 == LBRACK || LA48_0 == LPAREN || (LA48_0 >= MATCH && LA48_0 <= MINUS) || LA48_0 == NAMEOF || LA48_0 == NEW || LA48_0 == NOT || LA48_0 == NULL || (LA48_0 >= NUM_BYTE && LA48_0 <= NUM_FLOAT) || (LA48_0 >= NUM_INTEGER && LA48_0 <= NUM_SHORT) || LA48_0 == PLUS || LA48_0 == SCAN || LA48_0 == STRING_LITERAL || LA48_0 == TILDE || (LA48_0 >= TRUE && LA48_0 <= TYPEOF)) )
                     	    {
                     	        alt48 = 1;
                     	    }
@@ -375,7 +375,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	{
                     	    int LA50_0 = input.LA(1);
 
-                    	    if ( (LA50_0 == AT || LA50_0 == 24 || LA50_0 == 30 || LA50_0 == 32 || LA50_0 == 39 || LA50_0 == 58 || LA50_0 == IDENT || LA50_0 == LBRACK || LA50_0 == LPAREN || (LA50_0 >= MATCH && LA50_0 <= MINUS) || LA50_0 == 98 || LA50_0 == NEW || LA50_0 == 102 || LA50_0 == 104 || (LA50_0 >= NUM_BYTE && LA50_0 <= NUM_FLOAT) || (LA50_0 >= NUM_INTEGER && LA50_0 <= NUM_SHORT) || LA50_0 == PLUS || LA50_0 == 134 || LA50_0 == 141 || LA50_0 == 147 || (LA50_0 >= TRUE && LA50_0 <= TYPEOF)) )
+                    	    if ( (LA50_0 == AT || LA50_0 == CLONE || LA50_0 == COPY || LA50_0 == DEF || LA50_0 == DOUBLECOLON || LA50_0 == FALSE || LA50_0 == IDENT || LA50_0 == LBRACK || LA50_0 == LPAREN || (LA50_0 >= MATCH && LA50_0 <= MINUS) || LA50_0 == NAMEOF || LA50_0 == NEW || LA50_0 == NOT || LA50_0 == NULL || (LA50_0 >= NUM_BYTE && LA50_0 <= NUM_FLOAT) || (LA50_0 >= NUM_INTEGER && LA50_0 <= NUM_SHORT) || LA50_0 == PLUS || LA50_0 == SCAN || LA50_0 == STRING_LITERAL || LA50_0 == TILDE || (LA50_0 >= TRUE && LA50_0 <= TYPEOF)) )
                     	    {
                     	        alt50 = 1;
                     	    }
@@ -495,7 +495,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     	{
                     	    int LA52_0 = input.LA(1);
 
-                    	    if ( (LA52_0 == AT || LA52_0 == 24 || LA52_0 == 30 || LA52_0 == 32 || LA52_0 == 39 || LA52_0 == 58 || LA52_0 == IDENT || LA52_0 == LBRACK || LA52_0 == LPAREN || (LA52_0 >= MATCH && LA52_0 <= MINUS) || LA52_0 == 98 || LA52_0 == NEW || LA52_0 == 102 || LA52_0 == 104 || (LA52_0 >= NUM_BYTE && LA52_0 <= NUM_FLOAT) || (LA52_0 >= NUM_INTEGER && LA52_0 <= NUM_SHORT) || LA52_0 == PLUS || LA52_0 == 134 || LA52_0 == 141 || LA52_0 == 147 || (LA52_0 >= TRUE && LA52_0 <= TYPEOF)) )
+                    	    if ( (LA52_0 == AT || LA52_0 == CLONE || LA52_0 == COPY || LA52_0 == DEF || LA52_0 == DOUBLECOLON || LA52_0 == FALSE || LA52_0 == IDENT || LA52_0 == LBRACK || LA52_0 == LPAREN || (LA52_0 >= MATCH && LA52_0 <= MINUS) || LA52_0 == NAMEOF || LA52_0 == NEW || LA52_0 == NOT || LA52_0 == NULL || (LA52_0 >= NUM_BYTE && LA52_0 <= NUM_FLOAT) || (LA52_0 >= NUM_INTEGER && LA52_0 <= NUM_SHORT) || LA52_0 == PLUS || LA52_0 == SCAN || LA52_0 == STRING_LITERAL || LA52_0 == TILDE || (LA52_0 >= TRUE && LA52_0 <= TYPEOF)) )
                     	    {
                     	        alt52 = 1;
                     	    }
@@ -713,7 +713,7 @@ public partial class GrGen_EmbeddedExec : Parser
                     {
                         int LA56_2 = input.LA(3);
 
-                        if ( (LA56_2 == 39) )
+                        if ( (LA56_2 == DOUBLECOLON) )
                         {
                             int LA56_3 = input.LA(4);
 

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 namespace de.talvorix.quatatra.grgen.parser.antlr;
 public partial class GrGen_EmbeddedExec : Parser
 {
-    private partial class DFA89 : DFA
+    private class DFA89 : DFA
     {
         private const string DFA89_minS =
             "\x01\x44\x01\x19\x02\x44\x01\x19\x01\x1A\x01\x58\x03\x44\x02\uFFFF\x01\x17\x01\x27\x02\x1A\x01\x58\x01\x1A\x02\x44\x01\x1A\x02\x44" +

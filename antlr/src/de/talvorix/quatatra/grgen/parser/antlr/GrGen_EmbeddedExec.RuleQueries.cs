@@ -152,7 +152,7 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     	Antlr.Runtime.IToken lb = null;
 
     	de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.CallActionNode> ruleCalls = new de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.CallActionNode>();
-    	de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.BaseNode> seqVarFilterCalls = new de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.BaseNode>();
+    	de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.BaseNode> returns = new de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.BaseNode>();
     	de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.BaseNode> seqMatchClassFilterCalls = new de.talvorix.quatatra.grgen.ast.CollectNode<de.talvorix.quatatra.grgen.ast.BaseNode>();
     	try
     	{
@@ -162,7 +162,7 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     		if ( (state.backtracking==0) )
     		{ xg.Append("[:"); }
     		PushFollow(Follow._seqRulePrefixedSequenceAtom_in_seqMappingClause6061);
-    		seqRulePrefixedSequenceAtom(xg, ruleCalls, seqVarFilterCalls);
+    		seqRulePrefixedSequenceAtom(xg, ruleCalls, returns);
     		PopFollow();
     		if (state.failed) return res;
     		while (true)
@@ -179,13 +179,13 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     				break;
 
     			Match(input,COMMA,Follow._COMMA_in_seqMappingClause6068); if (state.failed) return res;
-    			// Each atom after a comma gets a fresh filter list, so variable filters of one
-    			// atom do not accumulate onto the next. The first atom uses the list created
-    			// above.
+    			// Each atom after a comma gets a fresh returns collection, so the return
+    			// variables of one atom do not accumulate onto the next. The first atom uses the
+    			// collection created above.
     			if ( (state.backtracking==0) )
-    			{ xg.Append(","); seqVarFilterCalls = new CollectNode<BaseNode>(); }
+    			{ xg.Append(","); returns = new CollectNode<BaseNode>(); }
     			PushFollow(Follow._seqRulePrefixedSequenceAtom_in_seqMappingClause6072);
-    			seqRulePrefixedSequenceAtom(xg, ruleCalls, seqVarFilterCalls);
+    			seqRulePrefixedSequenceAtom(xg, ruleCalls, returns);
     			PopFollow();
     			if (state.failed) return res;
     		}
@@ -274,33 +274,33 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     			// args empty, so "r()" is accepted.
     			switch ( input.LA(1) )
     			{
-    			case 9:
-    			case 24:
-    			case 30:
-    			case 32:
+    			case AT:
+    			case CLONE:
+    			case COPY:
+    			case DEF:
     			case DOUBLECOLON:
-    			case 58:
+    			case FALSE:
     			case IDENT:
     			case LBRACK:
     			case LPAREN:
     			case MATCH:
     			case MINUS:
-    			case 98:
-    			case 100:
-    			case 102:
-    			case 104:
+    			case NAMEOF:
+    			case NEW:
+    			case NOT:
+    			case NULL:
     			case NUM_BYTE:
-    			case 107:
+    			case NUM_DOUBLE:
     			case NUM_FLOAT:
     			case NUM_INTEGER:
-    			case 114:
+    			case NUM_LONG:
     			case NUM_SHORT:
-    			case 120:
-    			case 134:
-    			case 141:
-    			case 147:
+    			case PLUS:
+    			case SCAN:
+    			case STRING_LITERAL:
+    			case TILDE:
     			case TRUE:
-    			case 151:
+    			case TRYSCAN:
     			case TYPEOF:
     				alt91 = 1;
     				break;
@@ -401,7 +401,7 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     			PopFollow();
     			if (state.failed) return;
     			Match(input,RPAREN,Follow._RPAREN_in_seqCallRuleWithOptionalReturns6181); if (state.failed) return;
-    			Match(input,7,Follow._ASSIGN_in_seqCallRuleWithOptionalReturns6183); if (state.failed) return;
+    			Match(input,ASSIGN,Follow._ASSIGN_in_seqCallRuleWithOptionalReturns6183); if (state.failed) return;
     			// RPAREN and ASSIGN are matched separately but recorded together, so whitespace
     			// between them is dropped from the text.
     			if ( (state.backtracking==0) )
@@ -608,33 +608,33 @@ public partial class GrGen_EmbeddedExec : Antlr.Runtime.Parser {
     			int alt98 = 2;
     			switch ( input.LA(1) )
     			{
-    			case 9:
-    			case 24:
-    			case 30:
-    			case 32:
+    			case AT:
+    			case CLONE:
+    			case COPY:
+    			case DEF:
     			case DOUBLECOLON:
-    			case 58:
+    			case FALSE:
     			case IDENT:
     			case LBRACK:
     			case LPAREN:
     			case MATCH:
     			case MINUS:
-    			case 98:
-    			case 100:
-    			case 102:
-    			case 104:
+    			case NAMEOF:
+    			case NEW:
+    			case NOT:
+    			case NULL:
     			case NUM_BYTE:
-    			case 107:
+    			case NUM_DOUBLE:
     			case NUM_FLOAT:
     			case NUM_INTEGER:
-    			case 114:
+    			case NUM_LONG:
     			case NUM_SHORT:
-    			case 120:
-    			case 134:
-    			case 141:
-    			case 147:
+    			case PLUS:
+    			case SCAN:
+    			case STRING_LITERAL:
+    			case TILDE:
     			case TRUE:
-    			case 151:
+    			case TRYSCAN:
     			case TYPEOF:
     				alt98 = 1;
     				break;

@@ -39,7 +39,7 @@ public partial class GrGen_EmbeddedExec : Parser
 		IdentNode type = null;
 		ExprNode i = null;
 		IdentNode type2 = null;
-		string accumulationInit = null;
+		string lambdaMethodName = null;
 		ExprNode rhse = null;
 		ExprNode vc = null;
 		ExprNode ic = null;
@@ -82,7 +82,7 @@ public partial class GrGen_EmbeddedExec : Parser
     		    {
     		        alt4 = 3;
     		    }
-    		    else if ( (LA4_0 == 11 || LA4_0 == 13 || LA4_0 == 16 || LA4_0 == 20 || LA4_0 == 21 || LA4_0 == 25 || LA4_0 == COMMA || LA4_0 == 35 || LA4_0 == 50 || LA4_0 == 62 || LA4_0 == GT || LA4_0 == 71 || LA4_0 == 77 || LA4_0 == LBRACE || LA4_0 == 83 || LA4_0 == 85 || LA4_0 == LT || LA4_0 == MINUS || LA4_0 == 95 || LA4_0 == 103 || LA4_0 == 120 || LA4_0 == 125 || LA4_0 == RARROW || LA4_0 == RBRACE || LA4_0 == RBRACK || LA4_0 == RPAREN || LA4_0 == SEMI || LA4_0 == 137 || LA4_0 == 139 || LA4_0 == 140 || LA4_0 == 142) )
+    		    else if ( (LA4_0 == BACKSLASH || LA4_0 == BAND || LA4_0 == BOR || LA4_0 == BSR || LA4_0 == BXOR || LA4_0 == COLON || LA4_0 == COMMA || LA4_0 == DIV || LA4_0 == EQUAL || LA4_0 == GE || LA4_0 == GT || LA4_0 == IN || LA4_0 == LAND || LA4_0 == LBRACE || LA4_0 == LE || LA4_0 == LOR || LA4_0 == LT || LA4_0 == MINUS || LA4_0 == MOD || LA4_0 == NOT_EQUAL || LA4_0 == PLUS || LA4_0 == QUESTION || LA4_0 == RARROW || LA4_0 == RBRACE || LA4_0 == RBRACK || LA4_0 == RPAREN || LA4_0 == SEMI || LA4_0 == SL || LA4_0 == SR || LA4_0 == STAR || LA4_0 == STRUCTURAL_EQUAL) )
     		    {
     		        // The token is one that may follow a complete expression, such as ',', ';',
     		        // '>', '<', '-' or a closing bracket. No selector is present, and the empty
@@ -171,7 +171,7 @@ public partial class GrGen_EmbeddedExec : Parser
     		        	        	// These are the tokens that can start a seqExpression. For any
     		        	        	// other token the argument list is empty, so "()" is accepted
     		        	        	// and childrenSeq stays empty.
-    		        	        	if ( (LA3_0 == 9 || LA3_0 == 24 || LA3_0 == 30 || LA3_0 == 32 || LA3_0 == 39 || LA3_0 == 58 || LA3_0 == IDENT || LA3_0 == LBRACK || LA3_0 == LPAREN || (LA3_0 >= MATCH && LA3_0 <= MINUS) || LA3_0 == 98 || LA3_0 == 100 || LA3_0 == 102 || LA3_0 == 104 || (LA3_0 >= NUM_BYTE && LA3_0 <= NUM_FLOAT) || (LA3_0 >= NUM_INTEGER && LA3_0 <= NUM_SHORT) || LA3_0 == 120 || LA3_0 == 134 || LA3_0 == 141 || LA3_0 == 147 || (LA3_0 >= TRUE && LA3_0 <= TYPEOF)) )
+    		        	        	if ( (LA3_0 == AT || LA3_0 == CLONE || LA3_0 == COPY || LA3_0 == DEF || LA3_0 == DOUBLECOLON || LA3_0 == FALSE || LA3_0 == IDENT || LA3_0 == LBRACK || LA3_0 == LPAREN || (LA3_0 >= MATCH && LA3_0 <= MINUS) || LA3_0 == NAMEOF || LA3_0 == NEW || LA3_0 == NOT || LA3_0 == NULL || (LA3_0 >= NUM_BYTE && LA3_0 <= NUM_FLOAT) || (LA3_0 >= NUM_INTEGER && LA3_0 <= NUM_SHORT) || LA3_0 == PLUS || LA3_0 == SCAN || LA3_0 == STRING_LITERAL || LA3_0 == TILDE || (LA3_0 >= TRUE && LA3_0 <= TYPEOF)) )
     		        	        	{
     		        	        	    alt3 = 1;
     		        	        	}
@@ -285,14 +285,14 @@ public partial class GrGen_EmbeddedExec : Parser
     		        	        	        	// "mapStartWithAccumulateBy" is reported at the
     		        	        	        	// position of the '.' token. Parsing still goes on
     		        	        	        	// with the braced lambda.
-    		        	        	        	accumulationInit = seqInitExpression(xg, idn.ToString());
+    		        	        	        	lambdaMethodName = seqInitExpression(xg, idn.ToString());
     		        	        	        	PopFollow();
     		        	        	        	if (state.failed) return res;
     		        	        	        	if ( state.backtracking == 0 ) 
     		        	        	        	{
-    		        	        	        		if(!accumulationInit.Equals("mapStartWithAccumulateBy"))
+    		        	        	        		if(!lambdaMethodName.Equals("mapStartWithAccumulateBy"))
     		        	        					{
-    		        	        						reportError(getCoords(d), "The lambda-expression method " + accumulationInit + " is not known. Available are: assign, removeIf, assignStartWithAccumulateBy.");
+    		        	        						reportError(getCoords(d), "The lambda-expression method " + lambdaMethodName + " is not known. Available are: assign, removeIf, assignStartWithAccumulateBy.");
     		        	        					}
     		        	        	        	}
 
@@ -394,7 +394,7 @@ public partial class GrGen_EmbeddedExec : Parser
     		        	        	int alt8 = 2;
     		        	        	int LA8_0 = input.LA(1);
 
-    		        	        	if ( (LA8_0 == 9 || LA8_0 == 24 || LA8_0 == 30 || LA8_0 == 32 || LA8_0 == 39 || LA8_0 == 58 || LA8_0 == IDENT || LA8_0 == LBRACK || LA8_0 == LPAREN || (LA8_0 >= MATCH && LA8_0 <= MINUS) || LA8_0 == 98 || LA8_0 == 100 || LA8_0 == 102 || LA8_0 == 104 || (LA8_0 >= NUM_BYTE && LA8_0 <= NUM_FLOAT) || (LA8_0 >= NUM_INTEGER && LA8_0 <= NUM_SHORT) || LA8_0 == 120 || LA8_0 == 134 || LA8_0 == 141 || LA8_0 == 147 || (LA8_0 >= TRUE && LA8_0 <= TYPEOF)) )
+    		        	        	if ( (LA8_0 == AT || LA8_0 == CLONE || LA8_0 == COPY || LA8_0 == DEF || LA8_0 == DOUBLECOLON || LA8_0 == FALSE || LA8_0 == IDENT || LA8_0 == LBRACK || LA8_0 == LPAREN || (LA8_0 >= MATCH && LA8_0 <= MINUS) || LA8_0 == NAMEOF || LA8_0 == NEW || LA8_0 == NOT || LA8_0 == NULL || (LA8_0 >= NUM_BYTE && LA8_0 <= NUM_FLOAT) || (LA8_0 >= NUM_INTEGER && LA8_0 <= NUM_SHORT) || LA8_0 == PLUS || LA8_0 == SCAN || LA8_0 == STRING_LITERAL || LA8_0 == TILDE || (LA8_0 >= TRUE && LA8_0 <= TYPEOF)) )
     		        	        	{
     		        	        	    alt8 = 1;
     		        	        	}

@@ -87,7 +87,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 						input.Rewind();
 						if ( (LA38 == DOUBLECOLON) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 23; }
 
-						else if ( (LA38 == 7) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 24; }
+						else if ( (LA38 == ASSIGN) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 24; }
 
 						else if ( (LA38 == GE) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 25; }
 
@@ -101,7 +101,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 
 						else if ( (LA38 == LBRACK) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 30; }
 
-						else if ( (LA38 == 8) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 31; }
+						else if ( (LA38 == ASSIGN_TO) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 31; }
 
 						else if ( (LA38 == BOR_TO) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 32; }
 
@@ -189,19 +189,19 @@ public partial class GrGen_EmbeddedExec : Parser {
 
 					case 5:
 						input.Rewind();
-						if ( (LA38 == 7) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 113; }
+						if ( (LA38 == ASSIGN) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 113; }
 
 						else if ( (LA38 == GE) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 114; }
 
 						else if ( (LA38 == DOT) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 115; }
 
-						else if ( (LA38 == 8 || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || LA38 == COMMA || LA38 == DIV || LA38 == DOLLAR || (LA38 >= GT && LA38 <= GTCOLON) || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == RBRACE || LA38 == RPAREN || LA38 == SEMI || (LA38 >= SR && LA38 <= STAR) || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 116; }
+						else if ( (LA38 == ASSIGN_TO || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || LA38 == COMMA || LA38 == DIV || LA38 == DOLLAR || (LA38 >= GT && LA38 <= GTCOLON) || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == RBRACE || LA38 == RPAREN || LA38 == SEMI || (LA38 >= SR && LA38 <= STAR) || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 116; }
 						input.Seek(index38);
 						break;
 
 					case 6:
 						input.Rewind();
-						if ( ((LA38 >= 7 && LA38 <= 8) || LA38 == BACKSLASH || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || (LA38 >= DOLLAR && LA38 <= DOUBLECOLON) || LA38 == GE || LA38 == LAND || LA38 == LBRACK || (LA38 >= LOR && LA38 <= LPAREN) || LA38 == PLUS || LA38 == STAR || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 63; }
+						if ( ((LA38 >= ASSIGN && LA38 <= ASSIGN_TO) || LA38 == BACKSLASH || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || (LA38 >= DOLLAR && LA38 <= DOUBLECOLON) || LA38 == GE || LA38 == LAND || LA38 == LBRACK || (LA38 >= LOR && LA38 <= LPAREN) || LA38 == PLUS || LA38 == STAR || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 63; }
 
 						else if ( (LA38 == COMMA) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 146; }
 
@@ -233,19 +233,19 @@ public partial class GrGen_EmbeddedExec : Parser {
 
 						else if ( (LA38 == LT) ) { s = 185; }
 
-						else if ( (LA38 == 7) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 186; }
+						else if ( (LA38 == ASSIGN) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 186; }
 
 						else if ( (LA38 == GE) && (EvaluatePredicate(synpred1_EmbeddedExec_fragment)) ) { s = 187; }
 
-						else if ( (LA38 == 8 || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || LA38 == COMMA || LA38 == DIV || LA38 == DOLLAR || (LA38 >= GT && LA38 <= GTCOLON) || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == RBRACE || LA38 == RPAREN || LA38 == SEMI || (LA38 >= SR && LA38 <= STAR) || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 188; }
+						else if ( (LA38 == ASSIGN_TO || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || LA38 == COMMA || LA38 == DIV || LA38 == DOLLAR || (LA38 >= GT && LA38 <= GTCOLON) || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == RBRACE || LA38 == RPAREN || LA38 == SEMI || (LA38 >= SR && LA38 <= STAR) || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 188; }
 						input.Seek(index38);
 						break;
 
 					case 9:
 						input.Rewind();
-						if ( (LA38 == 7) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 212; }
+						if ( (LA38 == ASSIGN) && (EvaluatePredicate(synpred4_EmbeddedExec_fragment)) ) { s = 212; }
 
-						else if ( (LA38 == 8 || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || LA38 == COMMA || LA38 == DIV || LA38 == DOLLAR || (LA38 >= GT && LA38 <= GTCOLON) || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == RBRACE || LA38 == RPAREN || LA38 == SEMI || (LA38 >= SR && LA38 <= STAR) || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 63; }
+						else if ( (LA38 == ASSIGN_TO || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || LA38 == COMMA || LA38 == DIV || LA38 == DOLLAR || (LA38 >= GT && LA38 <= GTCOLON) || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == RBRACE || LA38 == RPAREN || LA38 == SEMI || (LA38 >= SR && LA38 <= STAR) || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 63; }
 						input.Seek(index38);
 						break;
 
@@ -255,7 +255,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 
 						else if ( (LA38 == RPAREN) ) { s = 238; }
 
-						else if ( ((LA38 >= 7 && LA38 <= 8) || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || (LA38 >= DOLLAR && LA38 <= DOT) || LA38 == GE || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == STAR || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 63; }
+						else if ( ((LA38 >= ASSIGN && LA38 <= ASSIGN_TO) || LA38 == BAND || (LA38 >= BAND_TO && LA38 <= BOR) || LA38 == BOR_TO || LA38 == BXOR || (LA38 >= DOLLAR && LA38 <= DOT) || LA38 == GE || LA38 == LAND || LA38 == LBRACK || LA38 == LOR || LA38 == PLUS || LA38 == STAR || (LA38 >= THENLEFT && LA38 <= THENRIGHT)) ) { s = 63; }
 						input.Seek(index38);
 						break;
 
@@ -359,19 +359,19 @@ public partial class GrGen_EmbeddedExec : Parser {
 
 						else if ( (LA53 == MINUS) ) { s = 4; }
 
-						else if ( (LA53 == 9 || LA53 == CLONE || LA53 == COPY || LA53 == DEF || LA53 == FALSE || LA53 == LBRACK || LA53 == LPAREN || LA53 == 90 || LA53 == 98 || LA53 == 100 || LA53 == 102 || LA53 == 104 || (LA53 >= NUM_BYTE && LA53 <= NUM_FLOAT) || (LA53 >= NUM_INTEGER && LA53 <= NUM_SHORT) || LA53 == PLUS || LA53 == 134 || LA53 == 141 || LA53 == TILDE || (LA53 >= TRUE && LA53 <= TYPEOF)) ) { s = 5; }
+						else if ( (LA53 == AT || LA53 == CLONE || LA53 == COPY || LA53 == DEF || LA53 == FALSE || LA53 == LBRACK || LA53 == LPAREN || LA53 == MATCH || LA53 == NAMEOF || LA53 == NEW || LA53 == NOT || LA53 == NULL || (LA53 >= NUM_BYTE && LA53 <= NUM_FLOAT) || (LA53 >= NUM_INTEGER && LA53 <= NUM_SHORT) || LA53 == PLUS || LA53 == SCAN || LA53 == STRING_LITERAL || LA53 == TILDE || (LA53 >= TRUE && LA53 <= TYPEOF)) ) { s = 5; }
 						input.Seek(index53);
 						break;
 
 					case 1:
 						input.Rewind();
-						if ( (LA53 == BACKSLASH || LA53 == BAND || LA53 == BOR || (LA53 >= BSR && LA53 <= BXOR) || LA53 == DIV || LA53 == DOUBLECOLON || LA53 == EQUAL || LA53 == GT || LA53 == IN || LA53 == LAND || LA53 == LE || (LA53 >= LOR && LA53 <= LPAREN) || LA53 == LT || LA53 == MINUS || LA53 == MOD || LA53 == 103 || LA53 == PLUS || LA53 == QUESTION || LA53 == RBRACE || LA53 == SEMI || LA53 == SL || (LA53 >= SR && LA53 <= STAR) || LA53 == STRUCTURAL_EQUAL) ) { s = 5; }
+						if ( (LA53 == BACKSLASH || LA53 == BAND || LA53 == BOR || (LA53 >= BSR && LA53 <= BXOR) || LA53 == DIV || LA53 == DOUBLECOLON || LA53 == EQUAL || LA53 == GT || LA53 == IN || LA53 == LAND || LA53 == LE || (LA53 >= LOR && LA53 <= LPAREN) || LA53 == LT || LA53 == MINUS || LA53 == MOD || LA53 == NOT_EQUAL || LA53 == PLUS || LA53 == QUESTION || LA53 == RBRACE || LA53 == SEMI || LA53 == SL || (LA53 >= SR && LA53 <= STAR) || LA53 == STRUCTURAL_EQUAL) ) { s = 5; }
 
 						else if ( (LA53 == DOT) ) { s = 32; }
 
 						else if ( (LA53 == LBRACK) ) { s = 33; }
 
-						else if ( (LA53 == 7) && (EvaluatePredicate(synpred7_EmbeddedExec_fragment)) ) { s = 34; }
+						else if ( (LA53 == ASSIGN) && (EvaluatePredicate(synpred7_EmbeddedExec_fragment)) ) { s = 34; }
 
 						else if ( (LA53 == GE) ) { s = 35; }
 
@@ -445,7 +445,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 						input.Rewind();
 						// DOUBLECOLON, a predicated LT and LPAREN are decided by token type before
 						// any text test. The next three branches split on text: "this" goes to 60.
-						// Otherwise, env.Test(0, text) true with env.Test(1, text) false goes to
+						// Otherwise, a text that names a type and no entity goes to
 						// 61, and every other text goes to 2. Those conditions cover every text,
 						// so state 0 never falls through to the error. The split relies on
 						// env.Test giving the same answer for the same text within one call.
@@ -455,11 +455,11 @@ public partial class GrGen_EmbeddedExec : Parser {
 
 						else if ( (LA80 == LPAREN) ) { s = 3; }
 
-						else if ( (!(input.LT(1).Text.Equals("this"))) && (!(env.Test(0, input.LT(1).Text)) || env.Test(1, input.LT(1).Text)) ) { s = 2; }
+						else if ( (!(input.LT(1).Text.Equals("this"))) && (!(env.Test(ParserEnvironment.TYPES, input.LT(1).Text)) || env.Test(ParserEnvironment.ENTITIES, input.LT(1).Text)) ) { s = 2; }
 
 						else if ( (input.LT(1).Text.Equals("this")) ) { s = 60; }
 
-						else if ( (env.Test(0, input.LT(1).Text)) && (!(env.Test(1, input.LT(1).Text)))) { s = 61; }
+						else if ( (env.Test(ParserEnvironment.TYPES, input.LT(1).Text)) && (!(env.Test(ParserEnvironment.ENTITIES, input.LT(1).Text)))) { s = 61; }
 						input.Seek(index80);
 						break;
 
@@ -469,7 +469,7 @@ public partial class GrGen_EmbeddedExec : Parser {
 						// matches nothing here and ends in the error below.
 						if ( (LA80 == LT) && (EvaluatePredicate(synpred10_EmbeddedExec_fragment)) ) { s = 76; }
 
-						else if ( (LA80 == 9 || LA80 == DOUBLECOLON || LA80 == LPAREN) ) { s = 77; }
+						else if ( (LA80 == AT || LA80 == DOUBLECOLON || LA80 == LPAREN) ) { s = 77; }
 						input.Seek(index80);
 						break;
 		}

@@ -42,7 +42,7 @@ public partial class GrGen_EmbeddedExec : Parser
 
 		    	// The tail is entered only if the next token is one of the three tokens seqMulOp
 		    	// starts with. Otherwise the chain ends and res stays e1.
-		    	if ( (LA26_0 == STAR || LA26_0 == 35 || LA26_0 == 95) )
+		    	if ( (LA26_0 == STAR || LA26_0 == DIV || LA26_0 == MOD) )
 		    	{
 		    	    alt26 = 1;
 		    	}
@@ -140,7 +140,7 @@ public partial class GrGen_EmbeddedExec : Parser
 		    	        alt29 = 3;
 		    	    }
 		    	}
-		    	else if ( (LA29_1 == 9 || LA29_1 == 24 || LA29_1 == 30 || LA29_1 == 32 || LA29_1 == 39 || LA29_1 == 58 || LA29_1 == 82 || LA29_1 == LPAREN || (LA29_1 >= MATCH && LA29_1 <= MINUS) || LA29_1 == 98 || LA29_1 == 100 || LA29_1 == NOT || LA29_1 == 104 || (LA29_1 >= NUM_BYTE && LA29_1 <= NUM_FLOAT) || (LA29_1 >= NUM_INTEGER && LA29_1 <= NUM_SHORT) || LA29_1 == PLUS || LA29_1 == 134 || LA29_1 == 141 || LA29_1 == TILDE || (LA29_1 >= TRUE && LA29_1 <= TYPEOF)) )
+		    	else if ( (LA29_1 == AT || LA29_1 == CLONE || LA29_1 == COPY || LA29_1 == DEF || LA29_1 == DOUBLECOLON || LA29_1 == FALSE || LA29_1 == LBRACK || LA29_1 == LPAREN || (LA29_1 >= MATCH && LA29_1 <= MINUS) || LA29_1 == NAMEOF || LA29_1 == NEW || LA29_1 == NOT || LA29_1 == NULL || (LA29_1 >= NUM_BYTE && LA29_1 <= NUM_FLOAT) || (LA29_1 >= NUM_INTEGER && LA29_1 <= NUM_SHORT) || LA29_1 == PLUS || LA29_1 == SCAN || LA29_1 == STRING_LITERAL || LA29_1 == TILDE || (LA29_1 >= TRUE && LA29_1 <= TYPEOF)) )
 		    	{
 		    	    alt29 = 3;
 		    	}
@@ -154,7 +154,7 @@ public partial class GrGen_EmbeddedExec : Parser
 		    	    throw nvae;
 		    	}
 		    }
-		    else if ( (LA29_0 == 9 || LA29_0 == 24 || LA29_0 == 30 || LA29_0 == 32 || LA29_0 == 39 || LA29_0 == 58 || LA29_0 == IDENT || LA29_0 == 82 || LA29_0 == MATCH || LA29_0 == 98 || LA29_0 == 100 || LA29_0 == NOT || LA29_0 == 104 || (LA29_0 >= NUM_BYTE && LA29_0 <= NUM_FLOAT) || (LA29_0 >= NUM_INTEGER && LA29_0 <= NUM_SHORT) || LA29_0 == 134 || LA29_0 == 141 || (LA29_0 >= TRUE && LA29_0 <= TYPEOF)) )
+		    else if ( (LA29_0 == AT || LA29_0 == CLONE || LA29_0 == COPY || LA29_0 == DEF || LA29_0 == DOUBLECOLON || LA29_0 == FALSE || LA29_0 == IDENT || LA29_0 == LBRACK || LA29_0 == MATCH || LA29_0 == NAMEOF || LA29_0 == NEW || LA29_0 == NOT || LA29_0 == NULL || (LA29_0 >= NUM_BYTE && LA29_0 <= NUM_FLOAT) || (LA29_0 >= NUM_INTEGER && LA29_0 <= NUM_SHORT) || LA29_0 == SCAN || LA29_0 == STRING_LITERAL || (LA29_0 >= TRUE && LA29_0 <= TYPEOF)) )
 		    {
 		    	alt29 = 3;
 		    }
